@@ -1,0 +1,8 @@
+using Xilium.CefGlue;
+
+namespace GaldeVio.Client
+{
+    internal sealed class DemoApp : CefApp
+    {
+    }
+}
