@@ -510,7 +510,7 @@ namespace GaldeVio.Client.Views.MyControl
         private void saveGameScreenShot(out string imagePath, string folderName = "", string fileName = "")
         {
             //尝试获取服务器上水印图片
-            Image waterImage = HttpManager.HttpTool.getImage("http://img.gamebox.example/attachment/images/PCBox/WaterMark/mark_logo.png");
+            Image waterImage = HttpTool.getImage("http://img.gamebox.example/attachment/images/PCBox/WaterMark/mark_logo.png");
             //服务器无法获取时加载本地水印
             if (waterImage == null)
             {
@@ -538,7 +538,7 @@ namespace GaldeVio.Client.Views.MyControl
             {
                 if (!Directory.Exists(folderName))
                     Directory.CreateDirectory(folderName);
-                imagePath = folderName + "\\" + fileName + ".jpg";
+                imagePath = Path.Combine(folderName, fileName + ".jpg");
             }
             bmpGameArea.Save(imagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
         }
@@ -804,6 +804,9 @@ namespace GaldeVio.Client.Views.MyControl
         //上方工具栏，添加快捷方式到桌班
         private void shortcutPBBtn_Click(object sender, EventArgs e)
         {
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            Directory.CreateDirectory(desktop);
+            File.WriteAllText(Path.Combine(desktop, gamename + ".url"), "[InternetShortcut]\r\nURL=" + AllGlobalUrl.gameBaseUrl + gamehost + "\r\n");
         }
 
         //上方工具栏，客服按钮
