@@ -24,10 +24,7 @@ namespace GaldeVio.Client.Views.Forms
         private long cleanedCacheSize;//已清理的缓存大小
 
         private const string ieOptionPrefix = " InetCpl.cpl,ClearMyTracksByProcess ";
-        /// <summary>
-        /// Until a menu item is clicked, this holds only the prefix, with no option number.
-        /// </summary>
-        private string ieOptionString = ieOptionPrefix;//IE缓存清理选项
+        private string ieOptionString = ieOptionPrefix + "8";//IE缓存清理选项
 
         public CleanForm()
         {
