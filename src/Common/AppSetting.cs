@@ -74,6 +74,11 @@ namespace GaldeVio.Client.Common
             {
                 enableBoss = true;
             }
+            //自启动
+            if (xmlrw.ReadXmlFile("Key", "autoStart", "Value", path, "GaldeVioClient.config").Equals("True"))
+            {
+                autoStart = true;
+            }
 
             // Any value other than "0", "1" or "2" leaves closeToTask as it was.
             switch (xmlrw.ReadXmlFile("Key", "closeToTask", "Value", path, "GaldeVioClient.config"))
