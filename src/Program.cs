@@ -51,10 +51,11 @@ namespace GaldeVio.Client
             System.Net.NetworkInformation.PingReply reply;
             try
             {
-                // The timeout is 1000 ms. A PingException counts the same as a failed reply.
+                // The timeout is 1000 ms. A PingException, or the SocketException that Mono throws
+                // for a name it cannot resolve, counts the same as a failed reply.
                 reply = pingSender.Send("www.baidu.com", 1000);
             }
-            catch (System.Net.NetworkInformation.PingException)
+            catch (Exception e) when (e is System.Net.NetworkInformation.PingException || e is System.Net.Sockets.SocketException)
             {
                 return false;
             }
