@@ -6,6 +6,6 @@ cd "$(dirname "$0")"
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe"
 work=$(mktemp -d)
 trap 'rm -rf "$work"' EXIT
-# HOME points at the temporary folder, so the desktop shortcut the tests make lands there.
-HOME="$work" stubs/gamebox/run.sh xvfb-run -a -s "-screen 0 1920x1080x24" \
+# HOME and TMPDIR point at the temporary folder, so the desktop shortcut and the folders the tests make go with it.
+HOME="$work" TMPDIR="$work" stubs/gamebox/run.sh xvfb-run -a -s "-screen 0 1920x1080x24" \
   mono "$runner" tests/GaldeVio.Client.Tests/bin/Debug/net48/GaldeVio.Client.Tests.dll --inprocess --work="$work" --noheader
