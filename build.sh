@@ -12,7 +12,8 @@ if [ ${#missing[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y "${missing[@]}"
 fi
 dotnet build tests/GaldeVio.Client.Tests -nologo -v q
-# Mono finds wininet.dll as libwininet.so beside the assembly that calls it.
+# Mono finds wininet.dll and shell32.dll as libwininet.so and libshell32.so beside the assembly that calls them.
 for out in src/bin/Debug/net48 tests/GaldeVio.Client.Tests/bin/Debug/net48; do
   gcc -shared -fPIC -o "$out/libwininet.so" stubs/wininet/wininet.c
+  gcc -shared -fPIC -o "$out/libshell32.so" stubs/shell32/shell32.c
 done
