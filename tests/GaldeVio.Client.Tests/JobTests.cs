@@ -261,9 +261,13 @@ namespace GaldeVio.Client.Tests
                 Assert.AreEqual("2.00 KB", Ui.Find<Label>(clean, "gameCacheSizeLabel").Text);
                 Assert.AreEqual("1.00 KB", Ui.Find<Label>(clean, "screenCacheSizeLabel").Text);
                 Ui.Find<CheckBox>(clean, "screenCacheCheckBox").Checked = true;
-                Assert.AreEqual("已选择2项清理类型", Ui.Find<Label>(clean, "selectedCountLabel").Text);
+                Ui.Find<CheckBox>(clean, "IECacheCheckBox").Checked = true;
+                Assert.AreEqual("已选择3项清理类型", Ui.Find<Label>(clean, "selectedCountLabel").Text);
+                Ui.Get<ToolStripMenuItem>(clean, "cookiesToolStripMenuItem").PerformClick();
+                Assert.IsNotEmpty(Cookies());
 
                 Ui.Click(clean, "pictureBox1");
+                Assert.IsFalse(File.Exists("cookies.txt"));
                 Assert.IsTrue(Ui.Find<Panel>(clean, "cleanCompletePanel").Visible);
                 Assert.AreEqual("3.00 KB", Ui.Find<Label>(clean, "cleanedSizeLabel").Text);
                 Assert.AreEqual("0.00 Byte", Ui.Find<Label>(clean, "uncleanSizeLabel").Text);
