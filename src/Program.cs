@@ -113,9 +113,9 @@ namespace GaldeVio.Client
 
                 int exitCode = CefRuntime.ExecuteProcess(cefMainArgs, app, IntPtr.Zero);
                 // CefRuntime.ExecuteProcess returns -1 only in the main browser process. Any other
-                // value means this launch is a Chromium child process, and that value is passed
-                // back as its exit code.
-                if (exitCode != -1) return exitCode;
+                // value means this launch is a Chromium child process, which ends here with that
+                // value as its exit code.
+                if (exitCode != -1) Environment.Exit(exitCode);
 
                 var settings = new CefSettings
                 {

@@ -1,6 +1,9 @@
 // Stand-in for the Chromium engine of Xilium.CefGlue. No engine is loaded and no page is fetched:
-// the runtime calls succeed at once, and CefWebBrowser paints the address it was sent to.
+// the runtime calls succeed at once, and CefWebBrowser paints the address it was sent to. A launch
+// with a --type= argument, as Chromium starts its child processes, is such a child: it has nothing
+// to run here and ends at once with exit code 0.
 using System;
+using System.Linq;
 
 namespace Xilium.CefGlue
 {
@@ -8,10 +11,10 @@ namespace Xilium.CefGlue
     {
         public static void Load(string path) { }
 
-        /// <summary>-1: this process is the browser process, as there are no child processes here.</summary>
+        /// <summary>-1: this process is the browser process; otherwise the child process's exit code.</summary>
         public static int ExecuteProcess(CefMainArgs args, CefApp application, IntPtr windowsSandboxInfo)
         {
-            return -1;
+            return args.Args.Any(arg => arg.StartsWith("--type=")) ? 0 : -1;
         }
 
         public static void Initialize(CefMainArgs args, CefSettings settings, CefApp application, IntPtr windowsSandboxInfo) { }
@@ -25,7 +28,12 @@ namespace Xilium.CefGlue
 
     public sealed class CefMainArgs
     {
-        public CefMainArgs(string[] args) { }
+        public CefMainArgs(string[] args)
+        {
+            Args = args;
+        }
+
+        internal string[] Args { get; private set; }
     }
 
     public abstract class CefApp { }
