@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -134,6 +135,20 @@ namespace GaldeVio.Client.Tests
                 doc.DocumentElement.ChildNodes.Cast<XmlElement>().Select(key => key.GetAttribute("Name")));
             Assert.IsTrue(doc.DocumentElement.ChildNodes.Cast<XmlElement>().All(key => key.GetAttribute("Value") == "0"));
             Assert.AreEqual("0", AllGlobalData.setting.bossKey);
+
+            // A Chromium child launch ends with its exit code and opens nothing (no network warning).
+            ProcessStartInfo renderer = new ProcessStartInfo("mono", "GaldeVio.Client.exe --type=renderer")
+            {
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                UseShellExecute = false,
+            };
+            using (Process child = Process.Start(renderer))
+            {
+                bool ended = child.WaitForExit(20000);
+                if (!ended) child.Kill();
+                Assert.IsTrue(ended);
+                Assert.AreEqual(0, child.ExitCode);
+            }
         }
 
         [Test]
@@ -415,6 +430,11 @@ namespace GaldeVio.Client.Tests
             EnterServer(ieGame, "2");
             Assert.IsTrue(ieGame.isGaming);
             Assert.IsNull(Ui.Get<CefWebBrowser>(ieGame, "browser"));
+
+            // A game tab opened with a server id enters that server once the view has loaded.
+            Ui.Call(frame, "OpenGame", "wuxia.gamebox.example", "wuxia", "alice", "5");
+            Application.DoEvents();
+            Assert.IsTrue(((GameView)Tabs.SelectedTab.Controls[0]).isGaming);
         }
 
         [Test]

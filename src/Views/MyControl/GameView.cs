@@ -76,7 +76,8 @@ namespace GaldeVio.Client.Views.MyControl
             isCefRunningGame = !AllGlobalData.gameHostWithIE.Contains(gamehost);
             if (!string.IsNullOrEmpty(serverid))
             {
-                loginGame(serverid);
+                // The game page's browser is made in GameView_Load, so the server is entered after it.
+                this.Load += (sender, e) => loginGame(serverid);
             }
         }
 
