@@ -303,6 +303,8 @@ namespace GaldeVio.Client.Views.Forms
         {
             this.pictureBox1.Image = GaldeVio.Client.Properties.Resources.cleananimation;
             label1.Text = "正在清理";
+            // Paints the in-progress image and label before the deletion below holds the UI thread.
+            Application.DoEvents();
             Stopwatch stopWatch = new Stopwatch();
             stopWatch.Start();
             CleanOption();
