@@ -59,6 +59,10 @@ namespace GaldeVio.Client
             {
                 return false;
             }
+            finally
+            {
+                pingSender.Dispose();
+            }
 
             if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 return true;
@@ -71,7 +75,7 @@ namespace GaldeVio.Client
         /// <param name="instance"></param>
         private static void HandleRunningInstance(Process instance)
         {
-            NativeMethods.ShowWindowAsync(instance.MainWindowHandle, NativeMethods.SW_SHOW);
+            NativeMethods.ShowWindowAsync(instance.MainWindowHandle, NativeMethods.IsIconic(instance.MainWindowHandle) ? NativeMethods.SW_RESTORE : NativeMethods.SW_SHOW);
             //this sequence of functions also brings a window that is minimized or behind
             NativeMethods.ShowWindow(instance.MainWindowHandle, NativeMethods.SW_SHOW);
             //the window to the front.
