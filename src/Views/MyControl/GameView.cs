@@ -521,13 +521,15 @@ namespace GaldeVio.Client.Views.MyControl
             Graphics g = Graphics.FromImage(bmpGameArea);
             g.CompositingQuality = CompositingQuality.HighQuality;
             g.CopyFromScreen(panel_index.PointToScreen(Point.Empty), Point.Empty, panel_index.Size);
+            g.Dispose();
 
             if (bmpGameArea.Width >= 2560)
             {
                 bmpGameArea = ZoomImage(bmpGameArea, 1440, 2560);
             }
 
-            bmpGameArea = AddWaterMark(bmpGameArea, new Bitmap(waterImage));
+            using (Bitmap waterMark = new Bitmap(waterImage))
+                bmpGameArea = AddWaterMark(bmpGameArea, waterMark);
             if (string.IsNullOrEmpty(fileName))
             {
                 fileName = "screen_" + DateTime.Now.ToString("yyyyMMddHHmmss_ffff");
@@ -542,6 +544,7 @@ namespace GaldeVio.Client.Views.MyControl
                 imagePath = Path.Combine(folderName, fileName + ".jpg");
             }
             bmpGameArea.Save(imagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+            bmpGameArea.Dispose();
         }
         /// <summary>
         /// 截图水印
@@ -574,6 +577,8 @@ namespace GaldeVio.Client.Views.MyControl
                  GraphicsUnit.Pixel,
                  imgattr
             );
+            g.Dispose();
+            imgattr.Dispose();
             //水印设置默认是50%透明度效果
 
             return srcImage;
@@ -641,9 +646,11 @@ namespace GaldeVio.Client.Views.MyControl
         private void GameView_Paint(object sender, PaintEventArgs e)
         {
             Rectangle Rect = new Rectangle(60, 0, Width - 60, this.topToolStrip.Height);
-            LinearGradientBrush MousefocusChangelgBrush = new LinearGradientBrush(Rect, Color.FromArgb(210, 255, 255, 255), Color.FromArgb(120, 255, 255, 255), LinearGradientMode.Horizontal);
-            MousefocusChangelgBrush.SetSigmaBellShape(1.0f);
-            e.Graphics.FillRectangle(MousefocusChangelgBrush, Rect);
+            using (LinearGradientBrush MousefocusChangelgBrush = new LinearGradientBrush(Rect, Color.FromArgb(210, 255, 255, 255), Color.FromArgb(120, 255, 255, 255), LinearGradientMode.Horizontal))
+            {
+                MousefocusChangelgBrush.SetSigmaBellShape(1.0f);
+                e.Graphics.FillRectangle(MousefocusChangelgBrush, Rect);
+            }
         }
 
         //左侧栏，用户列表点击响应事件处理函数
