@@ -530,6 +530,7 @@ namespace GaldeVio.Client.Views.MyControl
 
             using (Bitmap waterMark = new Bitmap(waterImage))
                 bmpGameArea = AddWaterMark(bmpGameArea, waterMark);
+            waterImage.Dispose();
             if (string.IsNullOrEmpty(fileName))
             {
                 fileName = "screen_" + DateTime.Now.ToString("yyyyMMddHHmmss_ffff");
