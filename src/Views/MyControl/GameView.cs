@@ -128,7 +128,7 @@ namespace GaldeVio.Client.Views.MyControl
             js.OpenGameEventHandler += new JavaScriptEvent.OpenGameEvent(Js_OpenGameEventHandler);
             js.OpenSmallGameEventHandler += new JavaScriptEvent.OpenSmallGameEvent(Js_OpenSmallGameEventHandler);
 
-            url = "http://www.gamebox.example/game.php?client=pcclient&host=" + gamehost;
+            url = AllGlobalUrl.gameBaseUrl + gamehost;
             webbrowser = new WebBrowser();
             webbrowser.ScriptErrorsSuppressed = true;
             webbrowser.IsWebBrowserContextMenuEnabled = false;
@@ -148,7 +148,7 @@ namespace GaldeVio.Client.Views.MyControl
             browserleft.ScriptErrorsSuppressed = true;
             browserleft.ObjectForScripting = js;
             browserleft.NewWindow += new System.ComponentModel.CancelEventHandler(webBrowser_NewWindow);
-            browserleft.Navigate("http://www.gamebox.example/PCBox/index.php?type=web&action=left_bottom_three");
+            browserleft.Navigate(AllGlobalUrl.recommendUrl);
             panel_web_left.Controls.Add(browserleft);
             browserleft.Dock = DockStyle.Fill;
         }
@@ -385,7 +385,7 @@ namespace GaldeVio.Client.Views.MyControl
         {
             AllGlobalData.game_id = gameid;
             AllGlobalData.server_id = serverid;
-            OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/pay-game.php");
+            OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.payGameUrl);
         }
 
         private void webBrowser_NewWindow(object sender, System.ComponentModel.CancelEventArgs e)
@@ -411,13 +411,13 @@ namespace GaldeVio.Client.Views.MyControl
             }
             else if (currentBrowser.StatusText.Contains("bbs"))
             {
-                System.Diagnostics.Process.Start("http://bbs.gamebox.example");
+                System.Diagnostics.Process.Start(AllGlobalUrl.bbsUrl);
                 e.Cancel = true;
                 return;
             }
             else if (currentBrowser.StatusText.Contains("pay-game"))
             {
-                OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/pay-game.php");
+                OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.payGameUrl);
                 e.Cancel = true;
                 return;
             }
@@ -425,7 +425,7 @@ namespace GaldeVio.Client.Views.MyControl
             {
                 if (isGaming)
                 {
-                    OpenNewUrlEventHandler("http://www.gamebox.example/pay-game.php");
+                    OpenNewUrlEventHandler(AllGlobalUrl.payGameUrl);
                     e.Cancel = true;
                     return;
                 }
@@ -477,7 +477,7 @@ namespace GaldeVio.Client.Views.MyControl
             isGaming = true;
             if (!isCefRunningGame)
             {
-                webbrowser.Navigate("http://www.gamebox.example/PCBox/index.php?type=web&action=game_play" + loginUrl);
+                webbrowser.Navigate(AllGlobalUrl.playUrl + loginUrl);
                 return;
             }
 
@@ -493,12 +493,12 @@ namespace GaldeVio.Client.Views.MyControl
             {
                 browser = new Xilium.CefGlue.WindowsForms.CefWebBrowser();
                 browser.BeforePopup += new EventHandler<Xilium.CefGlue.WindowsForms.BeforePopupEventArgs>(browser_BeforePopup);
-                browser.StartUrl = "http://www.gamebox.example/PCBox/index.php?type=web&action=game_play" + loginUrl;
+                browser.StartUrl = AllGlobalUrl.playUrl + loginUrl;
                 browser.Dock = DockStyle.Fill;//自适应宽度
                 panel_index.Controls.Add(browser);
             }else{
                 //刷新页面(修改因清理数据栏导致的无法刷新PM页面)
-                browser.Browser.GetMainFrame().LoadUrl("http://www.gamebox.example/PCBox/index.php?type=web&action=game_play" + loginUrl);
+                browser.Browser.GetMainFrame().LoadUrl(AllGlobalUrl.playUrl + loginUrl);
             }
         }
 
@@ -769,13 +769,13 @@ namespace GaldeVio.Client.Views.MyControl
         //上方工具栏，积分商城按钮
         private void creditsPBBtn_Click(object sender, EventArgs e)
         {
-            OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/jfsc");
+            OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.creditsUrl);
         }
 
         //上方工具栏，首充狂翻倍按钮
         private void firstpayPBBtn_Click(object sender, EventArgs e)
         {
-            OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/jfsc/firstpay/firstpay.php" + "?from=pcbox&game_id=" + this.gameid);
+            OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.firstpayUrl + this.gameid);
         }
 
         //上方工具栏，免费领礼包
@@ -807,7 +807,7 @@ namespace GaldeVio.Client.Views.MyControl
         //上方工具栏，充值按钮
         private void voucherPBBtn_Click(object sender, EventArgs e)
         {
-            OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/pay-game.php");
+            OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.payGameUrl);
         }
 
         //上方工具栏，添加快捷方式到桌班
@@ -821,7 +821,7 @@ namespace GaldeVio.Client.Views.MyControl
         //上方工具栏，客服按钮
         private void supportPBBtn_Click(object sender, EventArgs e)
         {
-            OpenNewUrlEventHandler?.Invoke("http://www.gamebox.example/service.php");
+            OpenNewUrlEventHandler?.Invoke(AllGlobalUrl.serviceUrl);
         }
 
         //上方工具栏，老板键按钮
