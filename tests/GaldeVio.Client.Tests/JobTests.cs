@@ -252,7 +252,7 @@ namespace GaldeVio.Client.Tests
             EnterServer(game, "3");
             CefWebBrowser browser = Ui.Get<CefWebBrowser>(game, "browser");
             Ui.Click(game, "fullscreenPBBtn");
-            FullScreenForm full = Ui.Get<FullScreenForm>(game, "mys");
+            FullScreenForm full = Ui.Get<FullScreenForm>(game, "fullScreenForm");
             Assert.AreSame(full, browser.Parent);
 
             Ui.Click(full, "exitBtn");

@@ -18,9 +18,9 @@ namespace GaldeVio.Client.Views.MyControl
         private Xilium.CefGlue.WindowsForms.CefWebBrowser browser;
         private WebBrowser webbrowser;
         private WebBrowser browserleft;
-        private FullScreenForm mys;
+        private FullScreenForm fullScreenForm;
         private string url;
-        private bool leftTF = true;
+        private bool leftPanelShown = true;
         private UserBean curUser;
         public bool isGaming;
         public delegate void OpenGameEvent(string gHost, string gName, string uName,string sId);
@@ -88,7 +88,7 @@ namespace GaldeVio.Client.Views.MyControl
         private void GameView_SizeChanged(object sender, EventArgs e)
         {
 
-            if (leftTF)
+            if (leftPanelShown)
             {
                 panel_index.Dock = DockStyle.Bottom;
                 panel_index.Height = this.Size.Height;
@@ -118,7 +118,7 @@ namespace GaldeVio.Client.Views.MyControl
 
             panel_left.Width = 210;
             panel_left.Height = this.Height - topToolStrip.Height;
-            leftTF = false;
+            leftPanelShown = false;
             panel_left.Hide();
 
             listView_account.Width = 210;
@@ -236,7 +236,7 @@ namespace GaldeVio.Client.Views.MyControl
             listView_account.BeginUpdate();
             this.imageListLargeIcon.Images.Clear();
             this.listView_account.Clear();//还原
-            int iii = 0;
+            int imageIndex = 0;
             foreach (var item in AllGlobalData.userlist)
             {
                 try
@@ -244,10 +244,10 @@ namespace GaldeVio.Client.Views.MyControl
                     Image image = UserDoAction.UserHead(item.user_id);
                     imageListLargeIcon.Images.Add(AppBasicTool.TransformImg(image));
                     ListViewItem l = new ListViewItem();
-                    l.ImageIndex = iii;//通过与imageList绑定，显示imageList中第i项图标    
+                    l.ImageIndex = imageIndex;//通过与imageList绑定，显示imageList中第i项图标    
                     l.Text = item.user_name;
                     listView_account.Items.Add(l);
-                    iii++;
+                    imageIndex++;
                 }
                 catch (Exception ex)
                 {
@@ -273,8 +273,7 @@ namespace GaldeVio.Client.Views.MyControl
 
         private void pictureBox_MouseLeave(object sender, EventArgs e)
         {
-            string tmp_name = ((PictureBox)sender).Name;
-            switch (tmp_name)
+            switch (((PictureBox)sender).Name)
             {
                 case "smallPBBtn":
                     smallPBBtn.Image = Resources.small_normal;
@@ -321,9 +320,8 @@ namespace GaldeVio.Client.Views.MyControl
         }
         private void pictureBox_MouseHover(object sender, EventArgs e)
         {
-            string tmp_name = ((PictureBox)sender).Name;
 
-            switch (tmp_name)
+            switch (((PictureBox)sender).Name)
             {
                 case "smallPBox":
                     tip.Show("小号与游戏收藏管理", smallPBox);
@@ -596,11 +594,10 @@ namespace GaldeVio.Client.Views.MyControl
         {
             try
             {
-                System.Drawing.Image sourImage = bitmap;
                 int width = 0, height = 0;
                 //按比例缩放             
-                int sourWidth = sourImage.Width;
-                int sourHeight = sourImage.Height;
+                int sourWidth = bitmap.Width;
+                int sourHeight = bitmap.Height;
                 if (sourHeight > destHeight || sourWidth > destWidth)
                 {
                     if ((sourWidth * destHeight) > (sourHeight * destWidth))
@@ -629,10 +626,10 @@ namespace GaldeVio.Client.Views.MyControl
 
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 
-                g.DrawImage(sourImage, new Rectangle((destWidth - width) / 2, (destHeight - height) / 2, width, height), 0, 0, sourImage.Width, sourImage.Height, GraphicsUnit.Pixel);
+                g.DrawImage(bitmap, new Rectangle((destWidth - width) / 2, (destHeight - height) / 2, width, height), 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel);
                 g.Dispose();
 
-                sourImage.Dispose();
+                bitmap.Dispose();
                 return destBitmap;
             }
             catch
@@ -647,10 +644,10 @@ namespace GaldeVio.Client.Views.MyControl
         private void GameView_Paint(object sender, PaintEventArgs e)
         {
             Rectangle Rect = new Rectangle(60, 0, Width - 60, this.topToolStrip.Height);
-            using (LinearGradientBrush MousefocusChangelgBrush = new LinearGradientBrush(Rect, Color.FromArgb(210, 255, 255, 255), Color.FromArgb(120, 255, 255, 255), LinearGradientMode.Horizontal))
+            using (LinearGradientBrush gradientBrush = new LinearGradientBrush(Rect, Color.FromArgb(210, 255, 255, 255), Color.FromArgb(120, 255, 255, 255), LinearGradientMode.Horizontal))
             {
-                MousefocusChangelgBrush.SetSigmaBellShape(1.0f);
-                e.Graphics.FillRectangle(MousefocusChangelgBrush, Rect);
+                gradientBrush.SetSigmaBellShape(1.0f);
+                e.Graphics.FillRectangle(gradientBrush, Rect);
             }
         }
 
@@ -689,7 +686,7 @@ namespace GaldeVio.Client.Views.MyControl
         private void closePBox_Click(object sender, EventArgs e)
         {
 
-            leftTF = false;
+            leftPanelShown = false;
             this.panel_index.Size = new Size(this.Size.Width, this.Size.Height - topToolStrip.Height);
             this.panel_index.Location = new Point(0, topToolStrip.Height);
             this.panel_left.Hide();
@@ -700,10 +697,10 @@ namespace GaldeVio.Client.Views.MyControl
         private void smallPBBtn_Click(object sender, EventArgs e)
         {
 
-            if (leftTF)
+            if (leftPanelShown)
             {
 
-                leftTF = false;
+                leftPanelShown = false;
                 this.panel_index.Size = new Size(this.Size.Width, this.Size.Height - topToolStrip.Height);
                 this.panel_index.Location = new Point(0, topToolStrip.Height);
                 this.panel_left.Hide();
@@ -712,7 +709,7 @@ namespace GaldeVio.Client.Views.MyControl
             else
             {
 
-                leftTF = true;
+                leftPanelShown = true;
                 this.panel_index.Size = new Size(this.Size.Width - panel_left.Width, this.Size.Height - topToolStrip.Height);
                 this.panel_index.Location = new Point(panel_left.Width, topToolStrip.Height);
                 this.panel_left.Show();
@@ -738,17 +735,17 @@ namespace GaldeVio.Client.Views.MyControl
         {
             if (isGaming)
             {
-                mys = new FullScreenForm();
-                mys.BackViewEvent += new FullScreenForm.BackViewEventHandler(BackView);
+                fullScreenForm = new FullScreenForm();
+                fullScreenForm.BackViewEvent += new FullScreenForm.BackViewEventHandler(BackView);
                 if (isCefRunningGame)
                 {
-                    mys.Controls.Add(browser);
+                    fullScreenForm.Controls.Add(browser);
                 }
                 else
                 {
-                    mys.Controls.Add(webbrowser);
+                    fullScreenForm.Controls.Add(webbrowser);
                 }
-                mys.Show();
+                fullScreenForm.Show();
             }
             else
             {
