@@ -206,11 +206,11 @@ namespace GaldeVio.Client.Views.Forms
             }
             if (dchild.Length != 0)
             {
-                foreach (DirectoryInfo fi in dchild)
+                foreach (DirectoryInfo di in dchild)
                 {
                     try
                     {
-                        fi.Delete(true);
+                        di.Delete(true);
                     }
                     catch { }
                 }
@@ -267,18 +267,16 @@ namespace GaldeVio.Client.Views.Forms
         private string CountSize(long Size)
         {
             string m_strSize = "";
-            long FactSize = 0;
-            FactSize = Size;
             // Units step by 1024. For example, 1536 gives "1.50 KB" and 512 gives "512.00 Byte".
             // Negative values fall into this first branch.
-            if (FactSize < Math.Pow(1024, 1))
-                m_strSize = FactSize.ToString("F2") + " Byte";
-            else if (FactSize >= Math.Pow(1024, 1) && FactSize < Math.Pow(1024, 2))
-                m_strSize = (FactSize / Math.Pow(1024, 1)).ToString("F2") + " KB";
-            else if (FactSize >= Math.Pow(1024, 2) && FactSize < Math.Pow(1024, 3))
-                m_strSize = (FactSize / Math.Pow(1024, 2)).ToString("F2") + " MB";
-            else if (FactSize >= Math.Pow(1024, 3))
-                m_strSize = (FactSize / Math.Pow(1024, 3)).ToString("F2") + " GB";
+            if (Size < Math.Pow(1024, 1))
+                m_strSize = Size.ToString("F2") + " Byte";
+            else if (Size >= Math.Pow(1024, 1) && Size < Math.Pow(1024, 2))
+                m_strSize = (Size / Math.Pow(1024, 1)).ToString("F2") + " KB";
+            else if (Size >= Math.Pow(1024, 2) && Size < Math.Pow(1024, 3))
+                m_strSize = (Size / Math.Pow(1024, 2)).ToString("F2") + " MB";
+            else if (Size >= Math.Pow(1024, 3))
+                m_strSize = (Size / Math.Pow(1024, 3)).ToString("F2") + " GB";
             return m_strSize;
         }
 
