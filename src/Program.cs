@@ -25,7 +25,7 @@ namespace GaldeVio.Client
             // An unreachable network only triggers a warning. Startup still continues.
             if (!PingTest())
             {
-                MessageBox.Show($"请检查您的网络是否畅通", "盒子提示");
+                MessageBox.Show("请检查您的网络是否畅通", "盒子提示");
             }
 
             Process instance = RunningInstance();
